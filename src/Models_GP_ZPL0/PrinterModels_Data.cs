@@ -1,0 +1,47 @@
+using Models;
+using System.Collections.Generic;
+
+namespace Models_GP_ZPL0
+{
+    /// <summary>
+    /// Every driver family declares a class with this same name and the same members. Only the
+    /// namespace tells the catalogues apart, so callers choose the family by namespace.
+    /// </summary>
+    public static class PrinterModels_Data
+    {
+        public static enDriverType DrvType = enDriverType.PlotDrv;
+        public static bool AllowPortInstall = false;
+        public static bool AllowTcpInstall = false;
+        public const string DriverNameA = "";
+        public const string DriverInfA = "";
+        public const string DriverName = "GPrinter";
+        public const string DriverType = "None";
+
+        public static List<string> ModelsA = new List<string>
+        {
+            "Gprinter GP-9124D",//ModelName: Gprinter GP-9124D  --DriverName: GP_ZPL0  --PortName: USBPRINT\Gprinter_GP-9124D
+            "Gprinter GP-CH421D",//ModelName: Gprinter GP-CH421D  --DriverName: GP_ZPL0  --PortName: USBPRINT\Gprinter_GP-CH421D
+            "Gprinter GP-1320D",//ModelName: Gprinter GP-1320D  --DriverName: GP_ZPL0  --PortName: USBPRINT\Gprinter_GP-1320D
+
+        };
+        public static Dictionary<string, stModelsDetailInfo> ModelsB = new Dictionary<string, stModelsDetailInfo>
+        {
+
+        };
+        /// <summary>
+        /// Each key repeats the entry's fourth argument. The port IDs match the GP_ZPL catalogue
+        /// exactly, and only the driver name GP_ZPL0 differs.
+        /// </summary>
+        public static Dictionary<string, stModelsDetailInfo> ModelsP = new Dictionary<string, stModelsDetailInfo>//P
+        {
+            { "GP-9124D", new stModelsDetailInfo( enDriverType.PlotDrv,"Gprinter GP-9124D", "GP_ZPL0", "GP-9124D", "USBPRINT\\Gprinter_GP-9124D" ) },
+            { "GP-CH421D", new stModelsDetailInfo( enDriverType.PlotDrv,"Gprinter GP-CH421D", "GP_ZPL0", "GP-CH421D", "USBPRINT\\Gprinter_GP-CH421D" ) },
+            { "GP-1320D", new stModelsDetailInfo( enDriverType.PlotDrv,"Gprinter GP-1320D", "GP_ZPL0", "GP-1320D", "USBPRINT\\Gprinter_GP-1320D" ) },
+
+        };
+        public static Dictionary<string, stModelsDetailInfo> ModelsN = new Dictionary<string, stModelsDetailInfo>//N
+        {
+
+        };
+    }
+}
