@@ -1,0 +1,9 @@
+namespace Models
+{
+    public enum enDriverType
+    {
+        PlotDrv,
+        InfDrv,
+        UniDrv
+    }
+}
