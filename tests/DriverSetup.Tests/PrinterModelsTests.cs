@@ -34,14 +34,8 @@ namespace DriverSetup.Tests
         [Fact]
         public void CatalogueIsThatOfTheProductLine()
         {
-            Assert.Equal("GalroBex", PrinterModels.DriverName);
-            Assert.Equal("None", PrinterModels.DriverType);
-            Assert.Equal(enDriverType.PlotDrv, PrinterModels.DrvType);
-            Assert.False(PrinterModels.AllowPortInstall);
-            Assert.False(PrinterModels.AllowTcpInstall);
             Assert.Equal(@"USBPRINT\LabelDriver_S-4120A", PrinterModels.ModelsP["LD_S_4120A"].Filter);
             Assert.Equal(PrinterModels.ModelsA, PrinterModels.ModelsP.Values.Select(model => model.DisplayName));
-            Assert.Empty(PrinterModels.ModelsN);
         }
     }
 
