@@ -339,13 +339,14 @@ namespace Models_GP_ZPL2
             // From here on, HowBest model ids follow "HB-xxxx" → "HB_xxxx", for example "HB-D4249"
             // → "HB_D4249". Keys are compared exactly, so the spelling of each key decides what a
             // lookup by short code can reach.
-            ModelsB["HB_D425"] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HB-D425"  , "GP_ZPL2", "HB_D425"  , ""); 
+            ModelsB["HB-D425"] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HB-D425"  , "GP_ZPL2", "HB_D425"  , ""); 
             ModelsB["HB-D4249"] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HB-D4249"  , "GP_ZPL2", "HB_D4249"  , ""); 
             ModelsB["HB-D424"] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HB-D424"  , "GP_ZPL2", "HB_D424"  , ""); 
+            ModelsB["HB-D4219"] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HB-D4219"  , "GP_ZPL2", "HB_D4219"  , ""); 
             ModelsB["HB-D4209"] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HB-D4209"  , "GP_ZPL2", "HB_D4209"  , ""); 
             ModelsB["HB-D420"] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HB-D420"  , "GP_ZPL2", "HB_D420"  , ""); 
             ModelsB["HB-1264A"] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HB-1264A"  , "GP_ZPL2", "HB_1264A"  , ""); 
-            ModelsB["HB_1254C"] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HB-1254C"  , "GP_ZPL2", "HB_1254C"  , ""); 
+            ModelsB["HB-1254C"] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HB-1254C"  , "GP_ZPL2", "HB_1254C"  , ""); 
             ModelsB["HB-1204D"] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HB-1204D"  , "GP_ZPL2", "HB_1204D"  , ""); 
 
             // Same indexer-assignment rule as ModelsB: a repeated key overwrites the earlier entry
@@ -417,15 +418,15 @@ namespace Models_GP_ZPL2
             ModelsP["GP_3120TN"  ] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "Gprinter GP-3120TN" , "GP_ZPL2", "GP_3120TN"  , "USBPRINT\\Gprinter_GP-3120TN" ); 
             ModelsP["GP_3120TL"  ] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "Gprinter GP-3120TL" , "GP_ZPL2", "GP_3120TL"  , "USBPRINT\\Gprinter_GP-3120TL" ); 
             ModelsP["GP_2833D"   ] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "Gprinter GP-2833D" , "GP_ZPL2", "GP_2833D"   , "USBPRINT\\Gprinter_GP-2833D" ); 
-            ModelsP["HB-M324F"   ] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HowBest HB-M324F" , "GP_ZPL2", "HB_M324F"   , "USBPRINT\\HowBest_HB-M324F" ); 
-            ModelsP["HB-M3249"   ] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HowBest HB-M3249" , "GP_ZPL2", "HB_M3249"   , "USBPRINT\\HowBest_HB-M3249" ); 
-            ModelsP["HB-M324"    ] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HowBest HB-M324"  , "GP_ZPL2", "HB_M324"    , "USBPRINT\\HowBest_HB-M324" ); 
+            ModelsP["HB_M324F"   ] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HowBest HB-M324F" , "GP_ZPL2", "HB_M324F"   , "USBPRINT\\HowBest_HB-M324F" ); 
+            ModelsP["HB_M3249"   ] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HowBest HB-M3249" , "GP_ZPL2", "HB_M3249"   , "USBPRINT\\HowBest_HB-M3249" ); 
+            ModelsP["HB_M324"    ] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HowBest HB-M324"  , "GP_ZPL2", "HB_M324"    , "USBPRINT\\HowBest_HB-M324" ); 
             ModelsP["HB_D3219"   ] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HowBest HB-D3219" , "GP_ZPL2", "HB_D3219"   , "USBPRINT\\HowBest_HB-D3219" ); 
             ModelsP["HB_D321"    ] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HowBest HB-D321"  , "GP_ZPL2", "HB_D321"    , "USBPRINT\\HowBest_HB-D321" ); 
             ModelsP["HB_D3209"   ] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HowBest HB-D3209" , "GP_ZPL2", "HB_D3209"   , "USBPRINT\\HowBest_HB-D3209" ); 
             ModelsP["HB_D320"    ] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HowBest HB-D320"  , "GP_ZPL2", "HB_D320"    , "USBPRINT\\HowBest_HB-D320" ); 
             ModelsP["HB_3284D"   ] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HowBest HB-3284D" , "GP_ZPL2", "HB_3284D"   , "USBPRINT\\HowBest_HB-3284D" ); 
-            ModelsP["HB-3247M"   ] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HowBest HB-3247M" , "GP_ZPL2", "HB_3247M"   , "USBPRINT\\HowBest_HB-3247M" ); 
+            ModelsP["HB_3247M"   ] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HowBest HB-3247M" , "GP_ZPL2", "HB_3247M"   , "USBPRINT\\HowBest_HB-3247M" ); 
             ModelsP["HB_3204A"   ] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "HowBest HB-3204A" , "GP_ZPL2", "HB_3204A"   , "USBPRINT\\HowBest_HB-3204A" ); 
             ModelsP["LD_S_4120A" ] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "LabelDriver S-4120A" , "GP_ZPL2", "LD_S_4120A" , "USBPRINT\\LabelDriver_S-4120A" ); 
             ModelsP["LD_Px420"   ] = new Models.stModelsDetailInfo( Models.enDriverType.PlotDrv, "LabelDriver Px420" , "GP_ZPL2", "LD_Px420"   , "USBPRINT\\LabelDriver_Px420" ); 

@@ -18,6 +18,8 @@ namespace DriverSetup.Tests
             Assert.Equal("GP_ZPL2", model.Driver);
             Assert.Equal("LD_S_4120A", model.Data);
             Assert.Equal(enDriverType.PlotDrv, model.Type);
+            foreach (var name in new[] { "HB-D425", "HB-1254C", "HB-D4219" })
+                Assert.Equal(name.Replace('-', '_'), PrinterModels.GetModelB(name + "-BT").Data);
         }
 
         [Fact]
@@ -36,6 +38,7 @@ namespace DriverSetup.Tests
         {
             Assert.Equal(@"USBPRINT\LabelDriver_S-4120A", PrinterModels.ModelsP["LD_S_4120A"].Filter);
             Assert.Equal(PrinterModels.ModelsA, PrinterModels.ModelsP.Values.Select(model => model.DisplayName));
+            Assert.All(PrinterModels.ModelsB.Values, model => Assert.Equal(model.Data, PrinterModels.ModelsP[model.Data].Data));
         }
     }
 
