@@ -113,7 +113,7 @@ namespace Languages
 
             { "PrinterModel", "Druckermodell:" },
             { "DriverName", "Treibername:" },
-            { "UsbPort", "Hafen:" },
+            { "UsbPort", "Anschluss:" },
             { "DefaultPrinter", "Standarddrucker" },
             { "ShortcutLink", "Verknüpfung" },
             { "GetPort", "USB-Port-Erkennung" },
@@ -539,7 +539,7 @@ namespace Languages
             { "ShortcutLink", "Enlaces rápidos" },
             { "GetPort", "Obtener Puerto usb" },
             { "Setup", "Instalación" },
-            { "Exit", "Exportaciones" },
+            { "Exit", "Salir" },
 
             //winApp
             { "ErrorTitle", "Error" },
@@ -555,7 +555,7 @@ namespace Languages
             { "ButtonNext", "Siguiente" },
             { "ButtonOK", "Vale" },
             { "ButtonCancel", "Cancelar" },
-            { "ButtonClose", "Guan" },
+            { "ButtonClose", "Cerrar" },
             { "ButtonConfirm", "Confirmar" },
             { "ButtonFinish", "Finalizar" },
             { "ButtonRefresh", "Refrescar" },

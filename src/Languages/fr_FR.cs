@@ -109,7 +109,7 @@ namespace Languages {
             { "ShortcutLink", "Liens rapides" },
             { "GetPort", "Obtenir un port USB" },
             { "Setup", "Installation" },
-            { "Exit", "Exportations" },
+            { "Exit", "Quitter" },
 
             { "ErrorTitle", "Erreur" },
             { "ErrorName", "Erreur: le nom de l'imprimante existe déjà! Vous pouvez réessayer en cliquant sur [Bon]!" },

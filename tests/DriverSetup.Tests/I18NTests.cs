@@ -18,6 +18,8 @@ namespace DriverSetup.Tests
             I18N.Language = "en_US";
             Assert.Equal(2, I18N.index);
             Assert.Equal("Ready to install", I18N._["MethodTip01"]);
+            I18N.Language = "Français";
+            Assert.Equal("Quitter", I18N._["Exit"]);
         }
 
         [Fact]
