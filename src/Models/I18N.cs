@@ -53,67 +53,67 @@ namespace Models
                     // an entry in _languageDict and a case here.
                     default:
                     case "en_US":
-                        __ = global::Languages.en_US._;
+                        _currentDict = global::Languages.en_US._;
                         break;
                     case "zh_CN":
-                        __ = global::Languages.zh_CN._;
+                        _currentDict = global::Languages.zh_CN._;
                         break;
                     case "zh_TW":
-                        __ = global::Languages.zh_TW._;
+                        _currentDict = global::Languages.zh_TW._;
                         break;
                     case "de_DE":
-                        __ = global::Languages.de_DE._;
+                        _currentDict = global::Languages.de_DE._;
                         break;
                     case "it_IT":
-                        __ = global::Languages.it_IT._;
+                        _currentDict = global::Languages.it_IT._;
                         break;
                     case "fr_FR":
-                        __ = global::Languages.fr_FR._;
+                        _currentDict = global::Languages.fr_FR._;
                         break;
                     case "es_ES":
-                        __ = global::Languages.es_ES._;
+                        _currentDict = global::Languages.es_ES._;
                         break;
                     case "ja_JP":
-                        __ = global::Languages.ja_JP._;
+                        _currentDict = global::Languages.ja_JP._;
                         break;
                     case "nl_NL":
-                        __ = global::Languages.nl_NL._;
+                        _currentDict = global::Languages.nl_NL._;
                         break;
                     case "pl_PL":
-                        __ = global::Languages.pl_PL._;
+                        _currentDict = global::Languages.pl_PL._;
                         break;
                     case "tr_TR":
-                        __ = global::Languages.tr_TR._;
+                        _currentDict = global::Languages.tr_TR._;
                         break;
                     case "ko_KR":
-                        __ = global::Languages.ko_KR._;
+                        _currentDict = global::Languages.ko_KR._;
                         break;
                     case "ar_AR":
-                        __ = global::Languages.ar_AR._;
+                        _currentDict = global::Languages.ar_AR._;
                         break;
                     case "cs_CZ":
-                        __ = global::Languages.cs_CZ._;
+                        _currentDict = global::Languages.cs_CZ._;
                         break;
                     case "el_GR":
-                        __ = global::Languages.el_GR._;
+                        _currentDict = global::Languages.el_GR._;
                         break;
                     case "id_ID":
-                        __ = global::Languages.id_ID._;
+                        _currentDict = global::Languages.id_ID._;
                         break;
                     case "pt_PT":
-                        __ = global::Languages.pt_PT._;
+                        _currentDict = global::Languages.pt_PT._;
                         break;
                     case "ro_RO":
-                        __ = global::Languages.ro_RO._;
+                        _currentDict = global::Languages.ro_RO._;
                         break;
                     case "ru_RU":
-                        __ = global::Languages.ru_RU._;
+                        _currentDict = global::Languages.ru_RU._;
                         break;
                     case "sk_SK":
-                        __ = global::Languages.sk_SK._;
+                        _currentDict = global::Languages.sk_SK._;
                         break;
                     case "th_TH":
-                        __ = global::Languages.th_TH._;
+                        _currentDict = global::Languages.th_TH._;
                         break;
 
                 }
@@ -147,8 +147,8 @@ namespace Models
         /// <summary>
         /// English until Language is first set, so _ is usable from the start.
         /// </summary>
-        private static Dictionary<string, string> __ = global::Languages.en_US._;
-        public static Dictionary<string, string> _ { get { return __; } }
+        private static Dictionary<string, string> _currentDict = global::Languages.en_US._;
+        public static Dictionary<string, string> _ { get { return _currentDict; } }
 
         /// <summary>
         /// Reads the stored name, so an unmatched language gets Arial.
