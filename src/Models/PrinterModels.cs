@@ -57,8 +57,7 @@ namespace Models
                 Console.WriteLine(item.Key + "=>" + item.Value);
                 foreach (var model in ModelsP)
                 {
-                    var strs = model.Value.Filter.Split(';');
-                    foreach (var filter in strs)
+                    foreach (var filter in model.Value.Filter.Split(';'))
                     {
                         if (item.Value.ToUpper().Contains(filter.ToUpper()))
                             return true;
